@@ -155,4 +155,14 @@ namespace Obsalin
 
         public OlxUserData() { }
     }
+
+    public class OlxUserImages
+    {
+        public OlxUserImages() { }
+    }
+
+    public class OlxShowroomAddress
+    {
+        public OlxShowroomAddress() { }
+    }
 }

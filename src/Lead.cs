@@ -1,0 +1,8 @@
+namespace Obsalin
+{
+    // A lead collected by a run; the element of AppSession.Results.
+    public class Lead
+    {
+        public Lead() { }
+    }
+}
